@@ -732,7 +732,6 @@ namespace LightSwitchApplication
             /// Explicit interface to the implementation of the <see cref="LightSwitchApplication.ToDo"/> type.
             /// </summary>
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "12.1.0.0")]
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public new interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
             {
