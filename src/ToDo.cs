@@ -360,8 +360,7 @@ namespace LightSwitchApplication
                 {
                     // Always false, so this hook marks Id as editable in every state of the
                     // entity.
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 /// <summary>
@@ -415,8 +414,7 @@ namespace LightSwitchApplication
                 private static bool _TaskName_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 /// <summary>
@@ -470,8 +468,7 @@ namespace LightSwitchApplication
                 private static bool _IsComplete_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _IsComplete_Validate(
@@ -521,8 +518,7 @@ namespace LightSwitchApplication
                 private static bool _CreatedBy_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _CreatedBy_Validate(
@@ -566,8 +562,7 @@ namespace LightSwitchApplication
                 private static bool _Created_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _Created_Validate(
@@ -611,8 +606,7 @@ namespace LightSwitchApplication
                 private static bool _ModifiedBy_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _ModifiedBy_Validate(
@@ -656,8 +650,7 @@ namespace LightSwitchApplication
                 private static bool _Modified_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _Modified_Validate(
@@ -702,8 +695,7 @@ namespace LightSwitchApplication
                 private static bool _RowVersion_ComputeIsReadOnly(
                         ToDo e)
                 {
-                    bool r = false;
-                    return r;
+                    return false;
                 }
 
                 private static void _RowVersion_Validate(
@@ -861,9 +853,7 @@ namespace LightSwitchApplication
 
             private static bool __ToDo_AllowSaveWithErrors(global::LightSwitchApplication.ToDo e)
             {
-                bool __result = false;
-
-                return __result;
+                return false;
             }
 
             /// <summary>
