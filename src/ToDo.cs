@@ -226,7 +226,7 @@ namespace LightSwitchApplication
                 }
 
                 /// <summary>
-                /// Gets the ToDo.id property.
+                /// Gets the ToDo.Id property.
                 /// </summary>
                 public global::Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<global::LightSwitchApplication.ToDo, global::LightSwitchApplication.ToDo.DetailsClass, Int32> Id
                 {
@@ -728,7 +728,7 @@ namespace LightSwitchApplication
             public new interface IImplementation : global::Microsoft.LightSwitch.Internal.IEntityImplementation
             {
                 /// <summary>
-                /// Gets or sets the ToDo.id property.
+                /// Gets or sets the ToDo.Id property.
                 /// </summary>
                 global::System.Int32 Id
                 {
